@@ -63,4 +63,22 @@ namespace ComboValueTest_WPF
     }
   }
 
+  // Id is long, like the SaveImageType that the combo matches it against.
+  public class ComBinaryType
+  {
+    private long _Id;
+    public long Id
+    {
+      get { return _Id; }
+      set { _Id = value; }
+    }
+
+    private string _Name;
+    public string Name
+    {
+      get { return _Name; }
+      set { _Name = value; }
+    }
+  }
+
 }
