@@ -43,7 +43,7 @@ namespace ComboValueTest_WPF
     public long Id
     {
       get { return _Id; }
-      set { _Id = value; ; }
+      set { _Id = value; }
     }
 
     private long? _SaveImageType;
